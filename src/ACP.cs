@@ -4,6 +4,18 @@ namespace ACP
 {
 	using global::System;
 	
+	[global::System.Runtime.InteropServices.GuidAttribute("5A4073B9-B790-434A-BF69-B4BE579691E6")]
+	public enum DriveRates
+	{
+		/// <summary>
+		/// Sidereal is 0 and therefore the default. TrackingRate takes and returns these values.
+		/// </summary>
+		driveSidereal = 0,
+		driveLunar = 1,
+		driveSolar = 2,
+		driveKing = 3
+	}
+	
 	/// <summary>
 	/// The GUID identifies this enumeration in the type library. Its numeric values must match the
 	/// component's.
