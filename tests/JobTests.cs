@@ -46,7 +46,7 @@ public class JobTests
       $"{method.Name} {method.GetCustomAttribute<DispIdAttribute>()?.Value} {method.ReturnType} {Marshaling(method.ReturnParameter)}"
       + string.Concat(method.GetParameters().Select(p => $" ({p.ParameterType} {p.Attributes} {p.DefaultValue} {Marshaling(p)})"));
     var own = type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
-      .Where(method => method.DeclaringType == type && !method.Name.EndsWith("InterfaceSafetyOptions"));
+      .Where(method => !method.Name.EndsWith("InterfaceSafetyOptions"));
     Assert.Equal(own.Select(Describe), declared.GetMethods().Select(Describe));
   }
 

@@ -7,7 +7,6 @@ namespace Observatory;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
@@ -71,7 +70,9 @@ public class HostTimer
 
   private void Tick()
   {
-    lock (sinks) foreach (var sink in sinks.ToList()) sink.Tick();
+    __Timer[] advised;
+    lock (sinks) advised = sinks.ToArray();
+    foreach (var sink in advised) sink.Tick();
   }
 }
 
@@ -87,7 +88,7 @@ public class Voice : _Voice
   public void SpeakHoursSync(double Hours) => Host.Log("SpeakHoursSync", Say(Hours, "hours"));
 
   /// <summary>Whole units and minutes, as the voice would say them: 12.5 is "12 degrees 30 minutes".</summary>
-  public static string Say(double value, string unit)
+  private static string Say(double value, string unit)
   {
     int minutes = (int)Math.Round(Math.Abs(value) * 60);
     return $"{(value < 0 ? "minus " : "")}{minutes / 60} {unit} {minutes % 60} minutes";

@@ -92,11 +92,12 @@ public class Mount : Safe<Mount>, TelescopeServer, _Telescope
   public Rate AxisRates(TelescopeAxes Axis)
   {
     Host.Log("AxisRates", Axis);
-    return new AxisRate(0, Axis == TelescopeAxes.axisTertiary ? 0 : MaximumRate);
+    return new AxisRate(0, Movable(Axis) ? MaximumRate : 0);
   }
 
-  public bool CanMoveAxis(TelescopeAxes Axis) =>
-    Host.Answer($"CanMoveAxis({Axis})", Axis is TelescopeAxes.axisPrimary or TelescopeAxes.axisSecondary);
+  public bool CanMoveAxis(TelescopeAxes Axis) => Host.Answer($"CanMoveAxis({Axis})", Movable(Axis));
+
+  private static bool Movable(TelescopeAxes axis) => axis is TelescopeAxes.axisPrimary or TelescopeAxes.axisSecondary;
 
   public void CommandBlind(string Command) => Host.Log("CommandBlind", LastCommand = Command);
 
