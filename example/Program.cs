@@ -1,4 +1,4 @@
-// Runs every job of the library as a caller would, against the stand-in host in stubs/Observatory.
+// Makes every call of the library as a caller would, against the stand-in host in stubs/Observatory.
 
 using System;
 using System.Threading;

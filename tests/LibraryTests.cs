@@ -1,5 +1,5 @@
-// One test a job: each drives the library's own classes as a caller does, through COM into the
-// stand-in host of stubs/Observatory, and checks what arrived there and what came back.
+// Each test drives the library's own classes as a caller does, through COM into the stand-in
+// host of stubs/Observatory, and checks what arrived there and what came back.
 
 using System;
 using System.IO;
@@ -12,9 +12,9 @@ using IObjectSafetyTLB;
 using Observatory;
 using Xunit;
 
-public class JobTests
+public class LibraryTests
 {
-  public JobTests() => Host.Register();
+  public LibraryTests() => Host.Register();
 
   /// <summary>Runs a call and returns what the host wrote to the console meanwhile.</summary>
   private static string Output(Action call)
